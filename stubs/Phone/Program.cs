@@ -1,7 +1,6 @@
 // Stands in for the phone: starts the real App on the platform stand-in, shows each page as text
 // and reads what the user does from standard input, one action a line (type TEXT, tap ITEM, back).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Littafin_Wakoki;
@@ -41,7 +40,7 @@ namespace Phone
             }
         }
 
-        public static void Do(App app, string line)
+        static void Do(App app, string line)
         {
             var page = CurrentPage(app);
             if (line.StartsWith("type ") && Views<SearchBar>(page).FirstOrDefault() is SearchBar searchBar)
