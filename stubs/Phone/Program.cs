@@ -50,9 +50,10 @@ namespace Phone
             }
             if (line.StartsWith("tap "))
             {
+                var tapped = line.Substring("tap ".Length);
                 foreach (var list in Views<ListView>(page))
                 {
-                    var item = list.ItemsSource?.Cast<object>().FirstOrDefault(i => i.ToString() == line.Substring("tap ".Length));
+                    var item = list.ItemsSource?.Cast<object>().FirstOrDefault(i => i.ToString() == tapped);
                     if (item != null)
                     {
                         list.SelectedItem = item;
