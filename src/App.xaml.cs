@@ -6,7 +6,7 @@ namespace Littafin_Wakoki
 {
     [XamlFilePath(@"App.xaml")]
     
-    public class App : Xamarin.Forms.Application
+    public class App : Application
     {
         public App()
         {
